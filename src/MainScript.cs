@@ -3,6 +3,9 @@ using System;
 [Serializable]
 public partial class MainScript : UnityEngine.MonoBehaviour
 {
+	public UnityEngine.Transform title;
+	public int titleSpeed;
+
 	public MainScript()
 	{
 		float num = 0.2f;
