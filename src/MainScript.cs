@@ -19,14 +19,14 @@ public partial class MainScript : UnityEngine.MonoBehaviour
 		float single2 = num;
 		position.y = single2;
 		this.title.position = position;
-    }
+	}
 
 	public virtual void Update()
 	{
 		if ( ! (this.title.position.y > 0.848f))
 		{
 			// Scaling by deltaTime makes titleSpeed units per second, independent of frame rate.
-			this.title.transform.Translate(UnityEngine.Vector3.up * (float)this.titleSpeed * 	UnityEngine.Time.deltaTime);
+			this.title.transform.Translate(UnityEngine.Vector3.up * this.titleSpeed * UnityEngine.Time.deltaTime);
 		} else {
 			// Zeroing the speed and snapping y to exactly 0.848 removes the overshoot from the
 			// last frame's step, so the title rests at one fixed height.
