@@ -8,8 +8,7 @@ public partial class MainScript : UnityEngine.MonoBehaviour
 
 	public MainScript()
 	{
-		float num = 0.2f;
-		this.titleSpeed = (int)num;
+		this.titleSpeed = (int)0.2f;
 	}
 
 	public virtual void Start()
